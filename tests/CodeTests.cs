@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Runtime.InteropServices;
 
 using CodeStage.AntiCheat.Common;
@@ -41,9 +40,9 @@ public class CodeTests
 	[Fact]
 	public void ByteStructsAreSerializableValuesOfTheirSize()
 	{
-		Assert.True(typeof(ACTkByte4).Attributes.HasFlag(TypeAttributes.Serializable));
-		Assert.True(typeof(ACTkByte8).Attributes.HasFlag(TypeAttributes.Serializable));
-		Assert.True(typeof(ACTkByte16).Attributes.HasFlag(TypeAttributes.Serializable));
+		Assert.True(Attribute.IsDefined(typeof(ACTkByte4), typeof(SerializableAttribute)));
+		Assert.True(Attribute.IsDefined(typeof(ACTkByte8), typeof(SerializableAttribute)));
+		Assert.True(Attribute.IsDefined(typeof(ACTkByte16), typeof(SerializableAttribute)));
 		Assert.Equal(4, Marshal.SizeOf<ACTkByte4>());
 		Assert.Equal(8, Marshal.SizeOf<ACTkByte8>());
 		Assert.Equal(16, Marshal.SizeOf<ACTkByte16>());
